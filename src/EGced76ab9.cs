@@ -289,8 +289,7 @@ public class EGced76ab9 : GElement
 	[Editor(typeof(ElementGeneric.UIType.About), typeof(System.Drawing.Design.UITypeEditor))]
 	public GElement About
 	{
-		// The cast only widens this to its base type GElement, so it cannot fail.
-		get { return (GElement)this; }
+		get { return this; }
 	}
 	
 	/// <summary>
