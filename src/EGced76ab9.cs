@@ -132,7 +132,7 @@ public class EGced76ab9 : GElement
 		{
 		}
 
-		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15Loading</summary>
+		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15, Loading</summary>
 		[CatAtt("EGced76ab9, EGced76ab9", "_C")]
 		[Browsable(false)]
 		public Link ResXFileImg_Image11
@@ -141,7 +141,7 @@ public class EGced76ab9 : GElement
 				set {this._ResXFileImg_Image11_Link = value;}
 			}
 
-		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15Loading</summary>
+		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15, Loading</summary>
 		[CatAtt("EGced76ab9, EGced76ab9", "_C")]
 		[Browsable(false)]
 		public Link ResXFileImg_Image10
@@ -150,7 +150,7 @@ public class EGced76ab9 : GElement
 				set {this._ResXFileImg_Image10_Link = value;}
 			}
 
-		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15Loading</summary>
+		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15, Loading</summary>
 		[CatAtt("EGced76ab9, EGced76ab9", "_C")]
 		[Browsable(false)]
 		public Link ResXFileImg_Image9
@@ -159,7 +159,7 @@ public class EGced76ab9 : GElement
 				set {this._ResXFileImg_Image9_Link = value;}
 			}
 
-		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15Loading</summary>
+		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15, Loading</summary>
 		[CatAtt("EGced76ab9, EGced76ab9", "_C")]
 		[Browsable(false)]
 		public Link ResXFileImg_Image8
@@ -168,7 +168,7 @@ public class EGced76ab9 : GElement
 				set {this._ResXFileImg_Image8_Link = value;}
 			}
 
-		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15Loading</summary>
+		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15, Loading</summary>
 		[CatAtt("EGced76ab9, EGced76ab9", "_C")]
 		[Browsable(false)]
 		public Link ResXFileImg_Image7
@@ -177,7 +177,7 @@ public class EGced76ab9 : GElement
 				set {this._ResXFileImg_Image7_Link = value;}
 			}
 
-		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15Loading</summary>
+		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15, Loading</summary>
 		[CatAtt("EGced76ab9, EGced76ab9", "_C")]
 		[Browsable(false)]
 		public Link ResXFileImg_Image6
@@ -186,7 +186,7 @@ public class EGced76ab9 : GElement
 				set {this._ResXFileImg_Image6_Link = value;}
 			}
 
-		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15Loading</summary>
+		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15, Loading</summary>
 		[CatAtt("EGced76ab9, EGced76ab9", "_C")]
 		[Browsable(false)]
 		public Link ResXFileImg_Image5
@@ -195,7 +195,7 @@ public class EGced76ab9 : GElement
 				set {this._ResXFileImg_Image5_Link = value;}
 			}
 
-		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15Loading</summary>
+		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15, Loading</summary>
 		[CatAtt("EGced76ab9, EGced76ab9", "_C")]
 		[Browsable(false)]
 		public Link ResXFileImg_Image4
@@ -204,7 +204,7 @@ public class EGced76ab9 : GElement
 				set {this._ResXFileImg_Image4_Link = value;}
 			}
 
-		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15Loading</summary>
+		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15, Loading</summary>
 		[CatAtt("EGced76ab9, EGced76ab9", "_C")]
 		[Browsable(false)]
 		public Link ResXFileImg_Image3
@@ -213,7 +213,7 @@ public class EGced76ab9 : GElement
 				set {this._ResXFileImg_Image3_Link = value;}
 			}
 
-		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15Loading</summary>
+		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15, Loading</summary>
 		[CatAtt("EGced76ab9, EGced76ab9", "_C")]
 		[Browsable(false)]
 		public Link ResXFileImg_Image2
@@ -222,7 +222,7 @@ public class EGced76ab9 : GElement
 				set {this._ResXFileImg_Image2_Link = value;}
 			}
 
-		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15Loading</summary>
+		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15, Loading</summary>
 		[CatAtt("EGced76ab9, EGced76ab9", "_C")]
 		[Browsable(false)]
 		public Link ResXFileImg_Image1
@@ -231,7 +231,7 @@ public class EGced76ab9 : GElement
 				set {this._ResXFileImg_Image1_Link = value;}
 			}
 
-		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15Loading</summary>
+		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15, Loading</summary>
 		[CatAtt("EGced76ab9, EGced76ab9", "_C")]
 		[Browsable(false)]
 		public Link ResXFileImg_Image12
@@ -240,7 +240,7 @@ public class EGced76ab9 : GElement
 				set {this._ResXFileImg_Image12_Link = value;}
 			}
 
-		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15Loading</summary>
+		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15, Loading</summary>
 		[CatAtt("EGced76ab9, EGced76ab9", "_C")]
 		[Browsable(false)]
 		public Link ResXFileImg_Image13
@@ -249,7 +249,7 @@ public class EGced76ab9 : GElement
 				set {this._ResXFileImg_Image13_Link = value;}
 			}
 
-		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15Loading</summary>
+		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15, Loading</summary>
 		[CatAtt("EGced76ab9, EGced76ab9", "_C")]
 		[Browsable(false)]
 		public Link ResXFileImg_Image14
@@ -258,7 +258,7 @@ public class EGced76ab9 : GElement
 				set {this._ResXFileImg_Image14_Link = value;}
 			}
 
-		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15Loading</summary>
+		/// <summary>Files Image11, Image10, Image9, Image8, Image7, Image6, Image5, Image4, Image3, Image2, Image1, Image12, Image13, Image14, Image15, Loading</summary>
 		[CatAtt("EGced76ab9, EGced76ab9", "_C")]
 		[Browsable(false)]
 		public Link ResXFileImg_Image15
