@@ -14,7 +14,6 @@ namespace openElement.WebElement
 	}
 
 	/// <summary>A page of the site that elements are placed on.</summary>
-	[Serializable]
 	public class Page
 	{
 	}
@@ -42,11 +41,8 @@ namespace ElementGeneric
 	[Serializable]
 	public class GElement
 	{
-		private readonly Page m_Page;
-
 		public GElement(EnuElementType type, string name, Page page, string property, string target)
 		{
-			m_Page = page;
 			MakeDefaultValue.Apply(this);
 		}
 	}
